@@ -1,0 +1,2 @@
+#:project src/eCrew.Droid.csproj
+new eCrew.Droid.Resource();
